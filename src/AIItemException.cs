@@ -10,7 +10,7 @@ namespace Ixbeza.IEC61131.RemoteProject
 	[Serializable()]
 	public class AIItemException : System.Exception
 	{
-		public AIItemException(System.Runtime.Serialization.SerializationInfo si, System.Runtime.Serialization.StreamingContext sc)
+		public AIItemException(System.Runtime.Serialization.SerializationInfo si, System.Runtime.Serialization.StreamingContext sc) : base(si, sc)
 		{
 		}
 		public AIItemException(string message) : base(message)
