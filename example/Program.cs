@@ -3,7 +3,6 @@
  * whether PartNumbers.IsMlinkSigma holds for it.
  */
 using System;
-using Ixbeza.IEC61131.RemoteProject;
 
 namespace Ixbeza.IEC61131.RemoteProject.Example
 {
