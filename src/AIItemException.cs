@@ -7,10 +7,10 @@ using System.Runtime.Serialization;
 
 namespace Ixbeza.IEC61131.RemoteProject
 {
-	[Serializable()]
-	public class AIItemException : System.Exception
+	[Serializable]
+	public class AIItemException : Exception
 	{
-		public AIItemException(System.Runtime.Serialization.SerializationInfo si, System.Runtime.Serialization.StreamingContext sc) : base(si, sc)
+		public AIItemException(SerializationInfo si, StreamingContext sc) : base(si, sc)
 		{
 		}
 		public AIItemException(string message) : base(message)
