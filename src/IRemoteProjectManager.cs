@@ -3,7 +3,6 @@
  * configuration token and special directories, takes the client message handler, and receives save
  * and disconnect notifications.
  */
-using System.Collections;
 using System.Collections.Generic;
 using System.Net;
 
